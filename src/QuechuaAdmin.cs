@@ -394,6 +394,7 @@ namespace Quechua
             this.tabControl1.Controls.Add(this.tabPageSecurity);
             this.tabControl1.Controls.Add(this.tabPageFavorits);
             this.tabControl1.Controls.Add(this.tabPageBanner);
+            this.tabControl1.Controls.Add(this.tabPageWizards);
             this.tabControl1.Controls.Add(this.tabPageAbout);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
@@ -1045,6 +1046,7 @@ namespace Quechua
             this.checkBoxBrowsable.Text = "Disable navigation";
             this.checkBoxBrowsable.UseVisualStyleBackColor = true;
             this.checkBoxBrowsable.CheckedChanged += new System.EventHandler(this.checkBoxBrowsable_CheckedChanged_1);
+            this.checkBoxBrowsable.CheckedChanged += new System.EventHandler(this.checkBoxBrowsable_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -1298,6 +1300,7 @@ namespace Quechua
             this.button1.TabIndex = 4;
             this.button1.Text = "Add Current Tabs";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click_1);
             // 
             // textBoxFavorit
             // 
@@ -1584,6 +1587,7 @@ namespace Quechua
             this.buttonShellDefaultSetings.TabIndex = 0;
             this.buttonShellDefaultSetings.Text = "Enable \"Use as Shell\" Defualt Settings";
             this.buttonShellDefaultSetings.UseVisualStyleBackColor = true;
+            this.buttonShellDefaultSetings.Click += new System.EventHandler(this.buttonShellDefaultSetings_Click);
             // 
             // groupBox4
             // 
@@ -1603,7 +1607,7 @@ namespace Quechua
             this.buttonResetDefaultSettings.TabIndex = 0;
             this.buttonResetDefaultSettings.Text = "Reset to Default Settings";
             this.buttonResetDefaultSettings.UseVisualStyleBackColor = true;
-            this.buttonResetDefaultSettings.Click += new System.EventHandler(this.buttonResetDefaultSettings_Click);
+            this.buttonResetDefaultSettings.Click += new System.EventHandler(this.button1_Click);
             // 
             // groupBox3
             // 
@@ -1625,6 +1629,7 @@ namespace Quechua
             this.buttonQuechuaShellReset.TabIndex = 2;
             this.buttonQuechuaShellReset.Text = "Reset";
             this.buttonQuechuaShellReset.UseVisualStyleBackColor = true;
+            this.buttonQuechuaShellReset.Click += new System.EventHandler(this.buttonQuechuaShellReset_Click);
             // 
             // label8
             // 
@@ -1643,7 +1648,7 @@ namespace Quechua
             this.buttonQuechuaShell.TabIndex = 0;
             this.buttonQuechuaShell.Text = "Enable the use for Quechua as Shell for the current account";
             this.buttonQuechuaShell.UseVisualStyleBackColor = true;
-            this.buttonQuechuaShell.Click += new System.EventHandler(this.buttonQuechuaShell_Click_1);
+            this.buttonQuechuaShell.Click += new System.EventHandler(this.buttonQuechuaShell_Click);
             // 
             // fontDialogBannerFont
             // 
@@ -2455,6 +2460,8 @@ namespace Quechua
 
         private void checkBoxStatusText_CheckedChanged(object sender, EventArgs e)
         {
+            QB.StatusText.Visible = this.checkBoxStatusText.Checked;
+            QB.Settings.StatusText = this.checkBoxStatusText.Checked;
         }
 
         private void checkBoxPreventClosing_CheckedChanged(object sender, EventArgs e)
@@ -2513,7 +2520,7 @@ namespace Quechua
 
         private void checkBoxFileBrowsing_CheckedChanged(object sender, EventArgs e)
         {
-
+            QB.Settings.FileBrowsing = this.checkBoxFileBrowsing.Checked;
         }
 
         private void checkBoxScriptDebugging_CheckedChanged(object sender, EventArgs e)
@@ -2535,7 +2542,7 @@ namespace Quechua
 
         private void checkBoxContextMenu_CheckedChanged(object sender, EventArgs e)
         {
-            QB.Browser.IsWebBrowserContextMenuEnabled = this.checkBoxContextMenu.Checked;
+            QB.Browser.IsWebBrowserContextMenuEnabled = !this.checkBoxContextMenu.Checked;
             QB.Settings.DefaultBrowserContextMenu = this.checkBoxContextMenu.Checked;
 
         }
@@ -2664,7 +2671,7 @@ namespace Quechua
             }
             else
             {
-                QB.TopContainer.Panel1.Controls.Clear();
+                QB.TopContainer.Panel1.Controls.Remove(this.BannerWeb);
                 this.textBoxBannerWebPage.Enabled = false;
                 this.buttonBannerSetWebPage.Enabled =false;
                 this.checkBoxBannerNavigation.Enabled =false;
@@ -2739,6 +2746,17 @@ namespace Quechua
             {
                 this.listBoxFavorits.Items.Add(this.textBoxFavorit.Text);
                 this.textBoxFavorit.Text = "http://";
+            }
+        }
+
+        private void button1_Click_1(object sender, EventArgs e)
+        {
+            foreach (QuechuaWebTabPage tp in QB.BrowserTabs.TabPages)
+            {
+                if (tp.ThisWebBrowser.Url != null)
+                {
+                    this.listBoxFavorits.Items.Add(tp.ThisWebBrowser.Url.ToString());
+                }
             }
         }
 
