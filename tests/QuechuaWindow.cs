@@ -121,6 +121,13 @@ namespace Quechua.Tests
             Application.DoEvents();
         }
 
+        // A user's click on a check box: it toggles the box and raises Click.
+        public void Toggle(String name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(this.Find<CheckBox>(name), new object[] { EventArgs.Empty });
+        }
+
         public void Type(String name, String text)
         {
             this.Find<Control>(name).Text = text;
