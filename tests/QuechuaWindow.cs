@@ -17,6 +17,9 @@ namespace Quechua.Tests
         public Form Panel;
         private String previousFolder;
 
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern int UnregisterHotKey(IntPtr hwnd, int id);
+
         public QuechuaWindow(QuechuaSettings saved = null)
         {
             this.Folder = Path.Combine(Path.GetTempPath(), "quechua-test-" + Guid.NewGuid().ToString("N"));
@@ -51,9 +54,12 @@ namespace Quechua.Tests
         private void Quit()
         {
             this.QB.QuitQuechua();
-            while (Application.OpenForms["QuechuaAdmin"] != null)
+            Form panel;
+            while ((panel = Application.OpenForms["QuechuaAdmin"]) != null)
             {
-                Application.OpenForms["QuechuaAdmin"].Dispose();
+                // Windows frees a window's hot keys with the window (Ctrl+N stays registered at exit).
+                UnregisterHotKey(panel.Handle, 0);
+                panel.Dispose();
             }
         }
 
