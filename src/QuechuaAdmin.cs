@@ -1864,18 +1864,22 @@ namespace Quechua
             this.textBoxHomeURL.Text = QB.Settings.UriHome;
 
             //INIT allowed hosts
+            this.listBoxAllowedSites.Items.Clear();
             foreach (string host in QB.Settings.AllowedHosts)
             {
                 this.listBoxAllowedSites.Items.Add(host);
             }
 
             //INIT NOT allowed hosts
+            this.listBoxNOTAllowedSites.Items.Clear();
             foreach (string host in QB.Settings.NOTAllowedHosts)
             {
                 this.listBoxNOTAllowedSites.Items.Add(host);
             }
             
             //INIT Favorit Sites
+            this.listBoxFavorits.Items.Clear();
+            QB.ClearFavoritBar();
             foreach (string host in QB.Settings.FavoritSites)
             {
                 //Add to list
@@ -1886,6 +1890,7 @@ namespace Quechua
 
             //INIT Webpage tab chooser
             string tab;
+            this.listBoxTabs.Items.Clear();
             foreach (string urltab in QB.Settings.WebPageTabs)
             {
                 //Validate url

@@ -49,6 +49,33 @@ namespace Quechua.Tests
         }
 
         [Fact]
+        public void ResetToDefaultsEmptiesTheListsTheBarAndTheSavedSettings()
+        {
+            using (QuechuaWindow w = new QuechuaWindow())
+            {
+                w.Type("textBoxTabURL", "start.example");
+                w.Click("buttonAddTab");
+                w.Type("textBoxAllowedSitesAdd", "http://start.example");
+                w.Click("buttonAllowedSitesAdd");
+                w.Type("textBoxNOTAllowedSitesAdd", "http://bad.example");
+                w.Click("buttonNOTAllowedSitesAdd");
+                w.Type("textBoxFavorit", "http://fav.example/");
+                w.Click("buttonAddFavorit");
+                w.Click("buttonSaveSettings");
+                Assert.Contains("bad.example", w.SettingsFile);
+
+                w.Click("buttonResetDefaultSettings");
+                w.Click("buttonSaveSettings");
+                Assert.Empty(w.List("listBoxAllowedSites"));
+                Assert.Empty(w.List("listBoxNOTAllowedSites"));
+                Assert.Empty(w.List("listBoxTabs"));
+                Assert.Empty(w.List("listBoxFavorits"));
+                Assert.Empty(w.Window<ToolStrip>("toolStripFavorits").Items);
+                Assert.DoesNotContain(".example", w.SettingsFile);
+            }
+        }
+
+        [Fact]
         public void FavoritesAddCurrentTabsListsTheOpenTabs()
         {
             using (QuechuaWindow w = new QuechuaWindow())
