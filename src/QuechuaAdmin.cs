@@ -1712,7 +1712,7 @@ namespace Quechua
 
         private void QuechuaAdmin_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == System.Windows.Forms.CloseReason.UserClosing;
             this.Visible = false;
         }
 
@@ -1955,6 +1955,7 @@ namespace Quechua
                 key.Close();
             }
             catch (System.UnauthorizedAccessException) { }
+            catch (System.Security.SecurityException) { }
         }
 
         public void ChangeRegKey(String editKey, String value, String data)
@@ -1975,6 +1976,7 @@ namespace Quechua
                 key.Close();
             }
             catch (System.UnauthorizedAccessException) { }
+            catch (System.Security.SecurityException) { }
         }
 
         public void ChangeRegKeyLMBinary(String editKey, String value, byte[] data)
@@ -1995,6 +1997,7 @@ namespace Quechua
                 key.Close();
             }
             catch (System.UnauthorizedAccessException) { }
+            catch (System.Security.SecurityException) { }
         }
 
         public void DeleteRegKey(String editkey,
@@ -2017,6 +2020,7 @@ namespace Quechua
                 }
             }
             catch (System.UnauthorizedAccessException) { }
+            catch (System.Security.SecurityException) { }
         }
 
         public void DeleteRegKeyLM(String editkey,
@@ -2039,6 +2043,7 @@ namespace Quechua
                 }
             }
             catch (System.UnauthorizedAccessException) { }
+            catch (System.Security.SecurityException) { }
         }
 
         // -- Functions for preventing actions --
@@ -2614,7 +2619,7 @@ namespace Quechua
         private void textBoxBannerHeight_TextChanged(object sender, EventArgs e)
         {
             int i;
-            if (this.textBoxBannerHeight.Text == "" || !int.TryParse(this.textBoxBannerHeight.Text, out i))
+            if (this.textBoxBannerHeight.Text == "" || !int.TryParse(this.textBoxBannerHeight.Text, out i) || i < 0)
             {
                 i = 0;
                 QB.TopContainer.Panel1Collapsed = true;
@@ -2658,7 +2663,10 @@ namespace Quechua
 
             if (QB.Settings.BannerWebEnable)
             {
-                this.BannerWeb = new BannerWebBrowser();
+                if (this.BannerWeb == null)
+                {
+                    this.BannerWeb = new BannerWebBrowser();
+                }
                 QB.TopContainer.Panel1.Controls.Add(this.BannerWeb);
                 this.textBoxBannerWebPage.Text = QB.Settings.BannerWebPage;
                 this.buttonBannerSetWebPage_Click(null,null);
@@ -2698,7 +2706,7 @@ namespace Quechua
 
         private void fontDialogBannerFont_Apply(object sender, EventArgs e)
         {
-            QB.Settings.BannerFont = this.fontDialogBannerFont.ToString();
+            QB.Settings.BannerFont = new FontConverter().ConvertToInvariantString(this.fontDialogBannerFont.Font);
             QB.BannerLabel.Font = this.fontDialogBannerFont.Font;
         }
 

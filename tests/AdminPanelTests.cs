@@ -24,6 +24,9 @@ namespace Quechua.Tests
         [DllImport("user32.dll")]
         static extern int UnregisterHotKey(IntPtr hwnd, int id);
 
+        [DllImport("libc")]
+        static extern int seteuid(int euid);
+
         [Fact]
         public void PanelOpensFromMenuAndShortcutAndAsksForItsPasswordOnceSet()
         {
@@ -123,6 +126,19 @@ namespace Quechua.Tests
                 Assert.Equal(24, ((byte[])Registry.LocalMachine.OpenSubKey(keyboard).GetValue("Scancode Map")).Length);
                 w.Check("checkBoxWinKey", false);
                 Assert.Null(Registry.LocalMachine.OpenSubKey(keyboard).GetValue("Scancode Map"));
+
+                // A user without admin rights: the machine key cannot be made, and the panel goes on.
+                Registry.LocalMachine.DeleteSubKeyTree(keyboard);
+                seteuid(65534);
+                try
+                {
+                    w.Check("checkBoxWinKey", true);
+                }
+                finally
+                {
+                    seteuid(0);
+                }
+                Assert.Null(Registry.LocalMachine.OpenSubKey(keyboard));
             }
         }
 
