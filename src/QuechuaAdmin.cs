@@ -122,7 +122,7 @@ namespace Quechua
         private System.Windows.Forms.TabPage tabPageFavorits;
         private System.Windows.Forms.GroupBox groupBox7;
         private System.Windows.Forms.CheckBox checkBoxFavoritBar;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonAddCurrentFavorits;
         private System.Windows.Forms.TextBox textBoxFavorit;
         private System.Windows.Forms.ListBox listBoxFavorits;
         private System.Windows.Forms.Button buttonAddFavorit;
@@ -239,7 +239,7 @@ namespace Quechua
             this.tabPageFavorits = new System.Windows.Forms.TabPage();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.checkBoxFavoritBar = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonAddCurrentFavorits = new System.Windows.Forms.Button();
             this.textBoxFavorit = new System.Windows.Forms.TextBox();
             this.listBoxFavorits = new System.Windows.Forms.ListBox();
             this.buttonAddFavorit = new System.Windows.Forms.Button();
@@ -1268,7 +1268,7 @@ namespace Quechua
             // groupBox7
             // 
             this.groupBox7.Controls.Add(this.checkBoxFavoritBar);
-            this.groupBox7.Controls.Add(this.button1);
+            this.groupBox7.Controls.Add(this.buttonAddCurrentFavorits);
             this.groupBox7.Controls.Add(this.textBoxFavorit);
             this.groupBox7.Controls.Add(this.listBoxFavorits);
             this.groupBox7.Controls.Add(this.buttonAddFavorit);
@@ -1292,15 +1292,15 @@ namespace Quechua
             this.checkBoxFavoritBar.UseVisualStyleBackColor = true;
             this.checkBoxFavoritBar.Click += new System.EventHandler(this.checkBoxFavoritBar_Click);
             // 
-            // button1
+            // buttonAddCurrentFavorits
             // 
-            this.button1.Location = new System.Drawing.Point(362, 183);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(99, 23);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "Add Current Tabs";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.buttonAddCurrentFavorits.Location = new System.Drawing.Point(362, 183);
+            this.buttonAddCurrentFavorits.Name = "buttonAddCurrentFavorits";
+            this.buttonAddCurrentFavorits.Size = new System.Drawing.Size(99, 23);
+            this.buttonAddCurrentFavorits.TabIndex = 4;
+            this.buttonAddCurrentFavorits.Text = "Add Current Tabs";
+            this.buttonAddCurrentFavorits.UseVisualStyleBackColor = true;
+            this.buttonAddCurrentFavorits.Click += new System.EventHandler(this.buttonAddCurrentFavorits_Click);
             // 
             // textBoxFavorit
             // 
@@ -2762,7 +2762,7 @@ namespace Quechua
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void buttonAddCurrentFavorits_Click(object sender, EventArgs e)
         {
             foreach (QuechuaWebTabPage tp in QB.BrowserTabs.TabPages)
             {

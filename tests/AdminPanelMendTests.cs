@@ -83,7 +83,7 @@ namespace Quechua.Tests
                 w.Browse("a.example");
                 w.QB.AddTab.PerformClick();
                 w.Browse("b.example");
-                w.Click("button1");
+                w.Click("buttonAddCurrentFavorits");
                 Assert.Equal(new object[] { "http://a.example/", "http://b.example/" }, w.List("listBoxFavorits"));
             }
         }
