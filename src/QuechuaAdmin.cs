@@ -1607,7 +1607,7 @@ namespace Quechua
             this.buttonResetDefaultSettings.TabIndex = 0;
             this.buttonResetDefaultSettings.Text = "Reset to Default Settings";
             this.buttonResetDefaultSettings.UseVisualStyleBackColor = true;
-            this.buttonResetDefaultSettings.Click += new System.EventHandler(this.button1_Click);
+            this.buttonResetDefaultSettings.Click += new System.EventHandler(this.buttonResetDefaultSettings_Click);
             // 
             // groupBox3
             // 
@@ -2316,7 +2316,7 @@ namespace Quechua
                                   "Shell");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonResetDefaultSettings_Click(object sender, EventArgs e)
         {
             this.QB.Settings.SetDefaultValues();
 
@@ -2741,11 +2741,6 @@ namespace Quechua
         private void buttonNOTAllowedSitesRemove_Click(object sender, EventArgs e)
         {
             this.listBoxNOTAllowedSites.Items.Remove(this.listBoxNOTAllowedSites.SelectedItem);
-        }
-
-        private void buttonResetDefaultSettings_Click(object sender, EventArgs e)
-        {
-
         }
 
         private void buttonQuechuaShell_Click_1(object sender, EventArgs e)
