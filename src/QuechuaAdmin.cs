@@ -2586,18 +2586,18 @@ namespace Quechua
 
         private void buttonAddCurrentTabs_Click(object sender, EventArgs e)
         {
-            String tmpl;
+            String tab;
             foreach (QuechuaWebTabPage tp in QB.BrowserTabs.TabPages)
             {
                 if (tp.ThisWebBrowser.Url != null)
                 {
                     //add tabpage
-                    tmpl = QB.validatePrefix(tp.ThisWebBrowser.Url.ToString());
+                    tab = QB.validatePrefix(tp.ThisWebBrowser.Url.ToString());
 
-                    if (QB.validateURL(tmpl) && System.Uri.IsWellFormedUriString(tmpl, 
+                    if (QB.validateURL(tab) && System.Uri.IsWellFormedUriString(tab, 
                                                                       System.UriKind.RelativeOrAbsolute))
                     {
-                        this.listBoxTabs.Items.Add(tmpl);
+                        this.listBoxTabs.Items.Add(tab);
                     }
                 }
             }
