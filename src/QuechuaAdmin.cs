@@ -2786,30 +2786,29 @@ namespace Quechua
 
         private void buttonSaveSettings_Click(object sender, EventArgs e)
         {
-            QuechuaSettings tempsettings = QB.Settings;
-            tempsettings.AllowedHosts.Clear();
+            QB.Settings.AllowedHosts.Clear();
             foreach (string item in this.listBoxAllowedSites.Items)
             {
-                tempsettings.AllowedHosts.Add(item);
+                QB.Settings.AllowedHosts.Add(item);
             }
 
-            tempsettings.NOTAllowedHosts.Clear();
+            QB.Settings.NOTAllowedHosts.Clear();
             foreach (string item in this.listBoxNOTAllowedSites.Items)
             {
-                tempsettings.NOTAllowedHosts.Add(item);
+                QB.Settings.NOTAllowedHosts.Add(item);
             }
 
-            tempsettings.WebPageTabs.Clear();
+            QB.Settings.WebPageTabs.Clear();
             foreach (string item in this.listBoxTabs.Items)
             {
-                tempsettings.WebPageTabs.Add(item);
+                QB.Settings.WebPageTabs.Add(item);
             }
 
             QB.ClearFavoritBar();
-            tempsettings.FavoritSites.Clear();
+            QB.Settings.FavoritSites.Clear();
             foreach (string item in this.listBoxFavorits.Items)
             {
-                tempsettings.FavoritSites.Add(item);
+                QB.Settings.FavoritSites.Add(item);
                 QB.AddFavoritToBar(item);
             }
 
